@@ -1964,5 +1964,106 @@ namespace SolvoDor.fenleno {
                 this.outlook_calendar_mapField = value;
             }
         }
+    }    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempurl.org")]
+    public partial class link_url {
+        
+        private int ws_statusField;
+        
+        private string backend_urlField;
+        
+        /// <remarks/>
+        public int ws_status {
+            get {
+                return this.ws_statusField;
+            }
+            set {
+                this.ws_statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string backend_url {
+            get {
+                return this.backend_urlField;
+            }
+            set {
+                this.backend_urlField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempurl.org")]
+    public partial class link_list {
+        
+        private link_details[] link_detField;
+        
+        /// <remarks/>
+        public link_details[] link_det {
+            get {
+                return this.link_detField;
+            }
+            set {
+                this.link_detField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempurl.org")]
+    public partial class link_details {
+        
+        private string link_nameField;
+        
+        /// <remarks/>
+        public string link_name {
+            get {
+                return this.link_nameField;
+            }
+            set {
+                this.link_nameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempurl.org")]
+    public partial class other_stats_details {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempurl.org")]
+    public partial class closure_codes_details {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempurl.org")]
+    public partial class officer_roles {
     }
 }

@@ -1,9 +1,4 @@
 namespace SolvoDor.fenleno {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ws_merit_adminSoap", Namespace="http://tempurl.org")]
     public partial class ws_merit_admin : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

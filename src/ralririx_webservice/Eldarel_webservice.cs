@@ -1,4 +1,6 @@
 namespace SolvoDor.ralririx_webservice {
+    using SolvoDor.seltatec;
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

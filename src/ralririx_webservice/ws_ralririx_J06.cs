@@ -1,3 +1,4 @@
+using SolvoDor.seltatec;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System;
