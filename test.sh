@@ -8,4 +8,4 @@ if ! dpkg -s mono-devel xvfb xauth libgdiplus >/dev/null 2>&1; then
 fi
 dotnet build tests/SolvoDor.Tests -nologo -v quiet
 xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
-  tests/SolvoDor.Tests/bin/Debug/net48/SolvoDor.Tests.dll
+  tests/SolvoDor.Tests/bin/Debug/net48/SolvoDor.Tests.dll -noshadow

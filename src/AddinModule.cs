@@ -108,6 +108,8 @@ namespace SolvoDor
       // This call is required by the AddinExpress.MSO.ADXAddinModule class.
       System.Windows.Forms.Application.EnableVisualStyles();
       InitializeComponent();
+      userid = Environment.UserName;
+      hash = GetMd5Hash("<integration-secret>-" + userid);
     }
     public override IContainer GetContainer()
     {
@@ -821,9 +823,6 @@ namespace SolvoDor
 
     private void AddinModule_AddinStartupComplete(object sender, System.EventArgs e)
     {
-      userid = Environment.UserName;
-      hash = GetMd5Hash("<integration-secret>-" + userid);
-
       // set defaults if not set in the settings file
       traveller_url = SolvoDor.Properties.Settings.Default.TravellerURL;
       if (traveller_url == null)
