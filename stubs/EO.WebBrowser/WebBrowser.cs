@@ -155,7 +155,7 @@ namespace EO.WebBrowser.WinForm
       set
       {
         webView = value;
-        webView.LoadCompleted += (sender, e) => Text = webView.PageText;
+        webView.LoadCompleted += (sender, e) => { Text = webView.PageText; Select(0, 0); };
       }
     }
   }

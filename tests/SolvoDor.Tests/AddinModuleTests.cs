@@ -105,5 +105,18 @@ namespace SolvoDor.Tests
 
       Assert.Equal(message, dialogs.FirstOrDefault());
     }
+
+    [Fact]
+    public void SendMessage3024AloneActivatesTheMeritTab()
+    {
+      AddinModule module = NewModule();
+      RecordingRibbon ribbon = new RecordingRibbon();
+      module.RaiseRibbonLoaded(ribbon);
+
+      module.RaiseSendMessage(3025);
+      Assert.Empty(ribbon.Activated);
+      module.RaiseSendMessage(3024);
+      Assert.Equal(new[] { Field<ADXRibbonTab>(module, "adxRibbonTab1").Id }, ribbon.Activated);
+    }
   }
 }
