@@ -3,10 +3,7 @@
 # and stops the server when the host window closes.
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! dpkg -s mono-devel xvfb xauth libgdiplus >/dev/null 2>&1; then
-  apt-get update
-  DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel xvfb xauth libgdiplus
-fi
+./deps.sh
 dotnet build stubs/MeritServer -nologo -v quiet
 dotnet build stubs/OutlookHost -nologo -v quiet
 mono stubs/MeritServer/bin/Debug/net48/MeritServer.exe &
