@@ -50,13 +50,13 @@ namespace Microsoft.Office.Interop.Outlook
   }
   public interface Folder : MAPIFolder { }
 
-  public interface Folders : IEnumerable
+  public interface Folders
   {
     MAPIFolder this[object Index] { get; }
     MAPIFolder Add(string Name, object Type);
   }
 
-  public interface Items : IEnumerable { object Add(object Type); }
+  public interface Items { object Add(object Type); }
 
   public interface _PropertyAccessor
   {
@@ -105,7 +105,7 @@ namespace Microsoft.Office.Interop.Outlook
     Selection Selection { get; }
   }
   public interface Inspector { object CurrentItem { get; } }
-  public interface Selection : IEnumerable
+  public interface Selection
   {
     int Count { get; }
     object this[object Index] { get; }
