@@ -44,7 +44,7 @@ namespace AddinExpress.MSO
     public ADXAddinModule() { CurrentInstance = this; }
 
     public static ADXAddinModule CurrentInstance { get; private set; }
-    public object HostApplication { get; set; }
+    public object HostApplication { get; } // Outlook is absent: always null
     public string AddinName { get; set; }
     public bool RegisterForAllUsers { get; set; }
     public ADXOfficeHostApp SupportedApps { get; set; }

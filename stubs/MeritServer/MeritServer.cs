@@ -145,7 +145,7 @@ namespace MeritServer
       return data.Elements(kind).Where(r => (string)r.Attribute("officer") == code);
     }
 
-    public homescrn_totals Totals(string userid)
+    homescrn_totals Totals(string userid)
     {
       XElement officer = Officer(userid);
       homescrn_totals totals = new homescrn_totals();

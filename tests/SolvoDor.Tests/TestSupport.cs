@@ -30,7 +30,7 @@ namespace SolvoDor.Tests
     // A real AddinModule, with the server stand-in its app.config points at running.
     public static AddinModule NewModule(string userid = null)
     {
-      server.Value.ToString();
+      _ = server.Value;
       AddinModule module = new AddinModule();
       if (userid != null) typeof(AddinModule).GetField("userid", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(module, userid);
       return module;
