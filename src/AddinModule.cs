@@ -868,7 +868,7 @@ namespace SolvoDor
 
         callalia.ws_merit_action oWS = new callalia.ws_merit_action();
         callalia.action_intray_list alist = new callalia.action_intray_list();
-        alist = oWS.ws_get_action_intray_v5("admin", "admin", "440435", 0, tday, tday, "MY UNFINISHED");
+        alist = oWS.ws_get_action_intray_v5(userid, hash, "440435", 0, tday, tday, "MY UNFINISHED");
         foreach (callalia.action_intray_details action in alist.action_intray_det)
         {
           string request_type = action.service_name + "-" + action.request_name;
