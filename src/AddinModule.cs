@@ -18,8 +18,8 @@ namespace SolvoDor
   public class AddinModule : AddinExpress.MSO.ADXAddinModule
   {
     string traveller_url;
-    string userid;
-    string hash;
+    internal string userid;
+    internal string hash;
     bool auto_poll;
     public AddinExpress.MSO.IRibbonUI myRibbon;
     public string ribbontabID;

@@ -62,10 +62,8 @@ namespace SolvoDor
             if (this.webView1.Url == "")
             {
 
-                string userid = Environment.UserName;
-                string passphrase = "MeritOutlookIntegration-" + userid;
-                var md5_pass = GetMd5Hash(passphrase);
-                String tmpurl = Properties.Settings.Default.TravellerURL + "?userid=" + userid + "&hash=" + md5_pass + "&page=summary";
+                AddinModule theAddin = this.AddinModule as AddinModule;
+                String tmpurl = Properties.Settings.Default.TravellerURL + "?userid=" + System.Net.WebUtility.UrlEncode(theAddin.userid) + "&hash=" + theAddin.hash + "&page=summary";
                 this.UseWaitCursor = true;
                 this.webView1.Url = tmpurl;
             }

@@ -26,6 +26,7 @@ namespace SolvoDor.Tests
       string page = Field<WebView>(browser, "webView1").PageText;
       Assert.Contains("<title>Merit Traveller - summary</title>", page);
       Assert.Contains("userid = " + Environment.UserName, page);
+      Assert.Contains("hash = " + Field<string>(module, "hash"), page); // the add-in's secret hash, not a public prefix's
       Assert.Contains("unfin_act_tot = 6", page);
       Assert.Equal(new[] { module.ribbontabID }, ribbon.Activated);
     }
