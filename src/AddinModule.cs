@@ -1312,8 +1312,8 @@ namespace SolvoDor
           body = Convert.ToBase64String(stream_bytes);
 
           string url2 =
-          traveller_url + "?userid=" + userid + "&hash=" + hash + "&page=EmailSearch&sl=y&" + "email=" + received_by_smtp_address + "&subject=" + subject;
-          url2 = url2 + "&emailfrom=" + senders_email_address + "&emailto=" + sent_to + "&emailcc=" + sent_cc + "&sentdate=" + sent_date + "&emailmode=" + sent_mode;
+          traveller_url + "?userid=" + userid + "&hash=" + hash + "&page=EmailSearch&sl=y&" + "email=" + System.Net.WebUtility.UrlEncode(received_by_smtp_address) + "&subject=" + subject;
+          url2 = url2 + "&emailfrom=" + System.Net.WebUtility.UrlEncode(senders_email_address) + "&emailto=" + System.Net.WebUtility.UrlEncode(sent_to) + "&emailcc=" + System.Net.WebUtility.UrlEncode(sent_cc) + "&sentdate=" + System.Net.WebUtility.UrlEncode(sent_date) + "&emailmode=" + sent_mode;
 
           PostURL(url2, body, attachment);
         }
