@@ -132,13 +132,13 @@ namespace SolvoDor
                 {
                     journalActionItemObj = inspObj.CurrentItem as Microsoft.Office.Interop.Outlook.JournalItem;
 
-                    txtRequestID.Text = journalActionItemObj.GetPropertyValue("mrt-requestid").ToString();
-                    txtActionID.Text = journalActionItemObj.GetPropertyValue("mrt-actionid").ToString();
-                    txtStatus.Text = journalActionItemObj.GetPropertyValue("mrt-status").ToString();
-                    txtCustName.Text = journalActionItemObj.GetPropertyValue("mrt-clientname").ToString();
-                    txtCustAddr.Text = journalActionItemObj.GetPropertyValue("mrt-clientaddr").ToString();
-                    txtDueDate.Text = journalActionItemObj.GetPropertyValue("mrt-date").ToString();
-                    txtMeritSRF.Text = journalActionItemObj.GetPropertyValue("mrt-srf").ToString();
+                    txtRequestID.Text = journalActionItemObj.GetPropertyValue("mrt-requestid")?.ToString();
+                    txtActionID.Text = journalActionItemObj.GetPropertyValue("mrt-actionid")?.ToString();
+                    txtStatus.Text = journalActionItemObj.GetPropertyValue("mrt-status")?.ToString();
+                    txtCustName.Text = journalActionItemObj.GetPropertyValue("mrt-clientname")?.ToString();
+                    txtCustAddr.Text = journalActionItemObj.GetPropertyValue("mrt-clientaddr")?.ToString();
+                    txtDueDate.Text = journalActionItemObj.GetPropertyValue("mrt-date")?.ToString();
+                    txtMeritSRF.Text = journalActionItemObj.GetPropertyValue("mrt-srf")?.ToString();
                 }
             }
             finally
