@@ -128,6 +128,10 @@ private void web_view_DownloadCompleted(object sender, EO.WebBrowser.DownloadEve
             new System.Threading.Thread(() =>
             {
                 System.Diagnostics.Process p = System.Diagnostics.Process.Start(filename);
+                if (p == null)
+                {
+                    return; // an already running application opened the file: nothing to wait for
+                }
                 p.WaitForInputIdle(1000);
                 IntPtr fg = FindWindowByCaption(IntPtr.Zero, "*" + System.IO.Path.GetFileName(filename) + "*");
                 SetForegroundWindow(fg);
