@@ -263,8 +263,11 @@ namespace SolvoDor
 
         SetExplorerFolder(explorer, folder);
         MeritBrowser meritBrowser = adxOlFormsCollectionItem2.GetCurrentForm() as MeritBrowser;
-        if (meritBrowser == null)
+        DateTime DateStart = System.DateTime.Now.AddSeconds(3);
+
+        while (System.DateTime.Now < DateStart && meritBrowser == null)
         {
+          System.Threading.Thread.Sleep(1);
           System.Windows.Forms.Application.DoEvents();
           meritBrowser = adxOlFormsCollectionItem2.GetCurrentForm() as MeritBrowser;
         }
