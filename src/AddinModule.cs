@@ -1122,7 +1122,6 @@ namespace SolvoDor
               start.UseShellExecute = true;
               start.FileName = target_url;
               Process.Start(start);
-              Process.Start(target_url);
             }
             catch (Exception ex)
             {
