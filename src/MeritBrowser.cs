@@ -133,7 +133,7 @@ private void web_view_DownloadCompleted(object sender, EO.WebBrowser.DownloadEve
                     return; // an already running application opened the file: nothing to wait for
                 }
                 p.WaitForInputIdle(1000);
-                IntPtr fg = FindWindowByCaption(IntPtr.Zero, "*" + System.IO.Path.GetFileName(filename) + "*");
+                IntPtr fg = p.MainWindowHandle;
                 SetForegroundWindow(fg);
                 while (!p.HasExited)
                 {
