@@ -122,15 +122,17 @@ namespace SolvoDor
             Microsoft.Office.Interop.Outlook.Application appObj = null;
             Microsoft.Office.Interop.Outlook.Inspector inspObj = null;
             Microsoft.Office.Interop.Outlook.JournalItem journalActionItemObj = null;
+            object currentItem = null;
 
             try
             {
                 appObj = this.OutlookAppObj as Microsoft.Office.Interop.Outlook.Application;
                 inspObj = appObj.ActiveInspector();
+                currentItem = inspObj.CurrentItem;
 
-                if (inspObj.CurrentItem is Microsoft.Office.Interop.Outlook.JournalItem)
+                if (currentItem is Microsoft.Office.Interop.Outlook.JournalItem)
                 {
-                    journalActionItemObj = inspObj.CurrentItem as Microsoft.Office.Interop.Outlook.JournalItem;
+                    journalActionItemObj = currentItem as Microsoft.Office.Interop.Outlook.JournalItem;
 
                     txtRequestID.Text = journalActionItemObj.GetPropertyValue("mrt-requestid")?.ToString();
                     txtActionID.Text = journalActionItemObj.GetPropertyValue("mrt-actionid")?.ToString();
@@ -146,6 +148,10 @@ namespace SolvoDor
                 if (journalActionItemObj != null)
                 {
                     Marshal.ReleaseComObject(journalActionItemObj);
+                }
+                else if (currentItem != null)
+                {
+                    Marshal.ReleaseComObject(currentItem);
                 }
 
                 if (inspObj != null)
