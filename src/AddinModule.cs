@@ -1142,7 +1142,7 @@ namespace SolvoDor
           case "Doc Name/Desc":
             crm_for = "DocName";
             break;
-          case "Doc ID":
+          case "Document ID":
             crm_for = "DocID";
             break;
           case "Company":
