@@ -1531,13 +1531,13 @@ namespace SolvoDor
     objRootFolder = objStore.GetRootFolder() as Outlook.Folder;
     folder = GetFolder(objRootFolder.FolderPath + "\\MeritCRM");
     folder2 = e.NewFolder as Outlook.Folder;
-    if (folder2.Name == folder.Name)
+    if (folder != null && folder2?.Name == folder.Name)
     {
       base.ActivateRibbonTab(adxRibbonTab1.Id);
     }
     else
     {
-      switch (folder2.DefaultItemType)
+      switch (folder2?.DefaultItemType)
       {
         case Outlook.OlItemType.olMailItem:
           base.ActivateRibbonTabMso("TabMail");
