@@ -1526,28 +1526,50 @@ namespace SolvoDor
     Outlook.Folder folder = null;
     Outlook.Folder folder2 = null;
 
-    objNS = OutlookApp.GetNamespace("MAPI");
-    objStore = objNS.DefaultStore;
-    objRootFolder = objStore.GetRootFolder() as Outlook.Folder;
-    folder = GetFolder(objRootFolder.FolderPath + "\\MeritCRM");
-    folder2 = e.NewFolder as Outlook.Folder;
-    if (folder != null && folder2?.Name == folder.Name)
+    try
     {
-      base.ActivateRibbonTab(adxRibbonTab1.Id);
-    }
-    else
-    {
-      switch (folder2?.DefaultItemType)
+      objNS = OutlookApp.GetNamespace("MAPI");
+      objStore = objNS.DefaultStore;
+      objRootFolder = objStore.GetRootFolder() as Outlook.Folder;
+      folder = GetFolder(objRootFolder.FolderPath + "\\MeritCRM");
+      folder2 = e.NewFolder as Outlook.Folder;
+      if (folder != null && folder2?.Name == folder.Name)
       {
-        case Outlook.OlItemType.olMailItem:
-          base.ActivateRibbonTabMso("TabMail");
-          break;
-        case Outlook.OlItemType.olAppointmentItem:
-          base.ActivateRibbonTabMso("TabCalendar");
-          break;
-        default:
-          base.ActivateRibbonTabMso("TabMail");
-          break;
+        base.ActivateRibbonTab(adxRibbonTab1.Id);
+      }
+      else
+      {
+        switch (folder2?.DefaultItemType)
+        {
+          case Outlook.OlItemType.olMailItem:
+            base.ActivateRibbonTabMso("TabMail");
+            break;
+          case Outlook.OlItemType.olAppointmentItem:
+            base.ActivateRibbonTabMso("TabCalendar");
+            break;
+          default:
+            base.ActivateRibbonTabMso("TabMail");
+            break;
+        }
+      }
+    }
+    finally
+    {
+      if (folder != null)
+      {
+        Marshal.ReleaseComObject(folder);
+      }
+      if (objRootFolder != null)
+      {
+        Marshal.ReleaseComObject(objRootFolder);
+      }
+      if (objStore != null)
+      {
+        Marshal.ReleaseComObject(objStore);
+      }
+      if (objNS != null)
+      {
+        Marshal.ReleaseComObject(objNS);
       }
     }
   }
