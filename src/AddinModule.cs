@@ -560,6 +560,7 @@ namespace SolvoDor
       Outlook.Folder objRootFolder = null;
       Outlook.Folder folder = null;
       Outlook.Folders subFolders = null;
+      Outlook.Folder tasksFolder = null;
 
       try
       {
@@ -574,8 +575,9 @@ namespace SolvoDor
           CreateFolder(folder, "Requests", Outlook.OlDefaultFolders.olFolderJournal, "IPM.Journal.Merit.Request", "Requests");
 
           CreateFolder(folder, "Tasks", Outlook.OlDefaultFolders.olFolderJournal, "IPM.Journal.Merit.Tasks", "Tasks");
-          AddTaskFields(GetFolder(folder.FolderPath + "\\" + "Tasks"));
-          CreateTaskView(GetFolder(folder.FolderPath + "\\" + "Tasks"));
+          tasksFolder = GetFolder(folder.FolderPath + "\\" + "Tasks");
+          AddTaskFields(tasksFolder);
+          CreateTaskView(tasksFolder);
         }
         folder.WebViewOn = true;
         string s = GetFolderPath(folder);
@@ -583,6 +585,10 @@ namespace SolvoDor
       }
       finally
       {
+        if (tasksFolder != null)
+        {
+          Marshal.ReleaseComObject(tasksFolder);
+        }
         if (subFolders != null)
         {
           Marshal.ReleaseComObject(subFolders);
