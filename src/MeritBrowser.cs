@@ -12,8 +12,6 @@ namespace SolvoDor
     public partial class MeritBrowser : ADXOlForm
     {
         string url;
-        [DllImport("user32.dll", EntryPoint = "FindWindow", SetLastError = true)]
-        static extern IntPtr FindWindowByCaption(IntPtr ZeroOnly, string lpWindowName);
         [DllImport("user32.dll")]
         static extern bool SetForegroundWindow(IntPtr hWnd);
         string ShowDebugMsgs = SolvoDor.Properties.Settings.Default.ShowDebugMsgs;
@@ -43,19 +41,6 @@ namespace SolvoDor
             webView1.LoadRequest(req);
         }
 
-        private static string GetMd5Hash(string input)
-        {
-            var hashingAlgo = System.Security.Cryptography.SHA256.Create();
-            byte[] hash = hashingAlgo.ComputeHash(Encoding.UTF8.GetBytes(input));
-
-            var sb = new StringBuilder();
-            for (int i = 0; i < hash.Length; i++)
-            {
-                sb.Append(hash[i].ToString("x2"));
-            }
-
-            return sb.ToString();
-        }
         private void MeritBrowser_ADXBeforeFormShow()
         {
             EO.WebBrowser.Runtime.RemoteDebugPort = 9222;
