@@ -109,7 +109,7 @@ namespace SolvoDor
       System.Windows.Forms.Application.EnableVisualStyles();
       InitializeComponent();
       userid = Environment.UserName;
-      hash = GetMd5Hash("<integration-secret>-" + userid);
+      hash = GetSha256Hash("<integration-secret>-" + userid);
     }
     public override IContainer GetContainer()
     {
@@ -358,7 +358,7 @@ namespace SolvoDor
       url = traveller_url + "?userid=" + userid + "&hash=" + hash + "&page=summary";
       LaunchUrl(url);
     }
-    static string GetMd5Hash(string input)
+    static string GetSha256Hash(string input)
     {
       // Use input string to calculate SHA256 hash
       System.Security.Cryptography.SHA256 sha256Hash = System.Security.Cryptography.SHA256.Create();
