@@ -54,164 +54,164 @@ namespace SolvoDor.fenleno {
             // Every event below routes its add and remove through the shared helpers onto its own
             // backing field, so each completion event keeps an independent handler list and
             // subscribing to one never touches another.
-            add { CombineHandler(ref ar, value); }
-            remove { SubtractHandler(ref ar, value); }
+            add { CombineHandler(ref ws_get_user_optionsCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_user_optionsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_service_typesCompletedEventHandler ws_get_service_typesCompleted {
-            add { CombineHandler(ref at, value); }
-            remove { SubtractHandler(ref at, value); }
+            add { CombineHandler(ref ws_get_service_typesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_service_typesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_request_typesCompletedEventHandler ws_get_request_typesCompleted {
-            add { CombineHandler(ref au, value); }
-            remove { SubtractHandler(ref au, value); }
+            add { CombineHandler(ref ws_get_request_typesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_request_typesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_function_typesCompletedEventHandler ws_get_function_typesCompleted {
-            add { CombineHandler(ref av, value); }
-            remove { SubtractHandler(ref av, value); }
+            add { CombineHandler(ref ws_get_function_typesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_function_typesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_merit_iniCompletedEventHandler ws_get_merit_iniCompleted {
-            add { CombineHandler(ref aw, value); }
-            remove { SubtractHandler(ref aw, value); }
+            add { CombineHandler(ref ws_get_merit_iniCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_merit_iniCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_action_completed_allCompletedEventHandler ws_get_action_completed_allCompleted {
-            add { CombineHandler(ref ax, value); }
-            remove { SubtractHandler(ref ax, value); }
+            add { CombineHandler(ref ws_get_action_completed_allCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_action_completed_allCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_action_completedCompletedEventHandler ws_get_action_completedCompleted {
-            add { CombineHandler(ref ay, value); }
-            remove { SubtractHandler(ref ay, value); }
+            add { CombineHandler(ref ws_get_action_completedCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_action_completedCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_action_requiredCompletedEventHandler ws_get_action_requiredCompleted {
-            add { CombineHandler(ref az, value); }
-            remove { SubtractHandler(ref az, value); }
+            add { CombineHandler(ref ws_get_action_requiredCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_action_requiredCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_action_required_allCompletedEventHandler ws_get_action_required_allCompleted {
-            add { CombineHandler(ref ba, value); }
-            remove { SubtractHandler(ref ba, value); }
+            add { CombineHandler(ref ws_get_action_required_allCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_action_required_allCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_change_passwordCompletedEventHandler ws_change_passwordCompleted {
-            add { CombineHandler(ref bb, value); }
-            remove { SubtractHandler(ref bb, value); }
+            add { CombineHandler(ref ws_change_passwordCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_change_passwordCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_versionCompletedEventHandler ws_get_versionCompleted {
-            add { CombineHandler(ref bc, value); }
-            remove { SubtractHandler(ref bc, value); }
+            add { CombineHandler(ref ws_get_versionCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_versionCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_set_versionCompletedEventHandler ws_set_versionCompleted {
-            add { CombineHandler(ref bd, value); }
-            remove { SubtractHandler(ref bd, value); }
+            add { CombineHandler(ref ws_set_versionCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_set_versionCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_specific_officerCompletedEventHandler ws_get_specific_officerCompleted {
-            add { CombineHandler(ref be, value); }
-            remove { SubtractHandler(ref be, value); }
+            add { CombineHandler(ref ws_get_specific_officerCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_specific_officerCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_chk_override_indCompletedEventHandler ws_chk_override_indCompleted {
-            add { CombineHandler(ref bf, value); }
-            remove { SubtractHandler(ref bf, value); }
+            add { CombineHandler(ref ws_chk_override_indCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_chk_override_indCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_facility_listCompletedEventHandler ws_get_facility_listCompleted {
-            add { CombineHandler(ref bg, value); }
-            remove { SubtractHandler(ref bg, value); }
+            add { CombineHandler(ref ws_get_facility_listCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_facility_listCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_keyword_listCompletedEventHandler ws_get_keyword_listCompleted {
-            add { CombineHandler(ref bh, value); }
-            remove { SubtractHandler(ref bh, value); }
+            add { CombineHandler(ref ws_get_keyword_listCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_keyword_listCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_keyword_hitsCompletedEventHandler ws_get_keyword_hitsCompleted {
-            add { CombineHandler(ref bi, value); }
-            remove { SubtractHandler(ref bi, value); }
+            add { CombineHandler(ref ws_get_keyword_hitsCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_keyword_hitsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_role_securityCompletedEventHandler ws_get_role_securityCompleted {
-            add { CombineHandler(ref bj, value); }
-            remove { SubtractHandler(ref bj, value); }
+            add { CombineHandler(ref ws_get_role_securityCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_role_securityCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_wb_service_typesCompletedEventHandler ws_get_wb_service_typesCompleted {
-            add { CombineHandler(ref bk, value); }
-            remove { SubtractHandler(ref bk, value); }
+            add { CombineHandler(ref ws_get_wb_service_typesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_wb_service_typesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_wb_request_typesCompletedEventHandler ws_get_wb_request_typesCompleted {
-            add { CombineHandler(ref bl, value); }
-            remove { SubtractHandler(ref bl, value); }
+            add { CombineHandler(ref ws_get_wb_request_typesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_wb_request_typesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_wb_function_typesCompletedEventHandler ws_get_wb_function_typesCompleted {
-            add { CombineHandler(ref bm, value); }
-            remove { SubtractHandler(ref bm, value); }
+            add { CombineHandler(ref ws_get_wb_function_typesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_wb_function_typesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_partial_streetCompletedEventHandler ws_get_partial_streetCompleted {
-            add { CombineHandler(ref bn, value); }
-            remove { SubtractHandler(ref bn, value); }
+            add { CombineHandler(ref ws_get_partial_streetCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_partial_streetCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_partial_localityCompletedEventHandler ws_get_partial_localityCompleted {
-            add { CombineHandler(ref bo, value); }
-            remove { SubtractHandler(ref bo, value); }
+            add { CombineHandler(ref ws_get_partial_localityCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_partial_localityCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_partial_street_typeCompletedEventHandler ws_get_partial_street_typeCompleted {
-            add { CombineHandler(ref bp, value); }
-            remove { SubtractHandler(ref bp, value); }
+            add { CombineHandler(ref ws_get_partial_street_typeCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_partial_street_typeCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_help_notesCompletedEventHandler ws_get_help_notesCompleted {
-            add { CombineHandler(ref bq, value); }
-            remove { SubtractHandler(ref bq, value); }
+            add { CombineHandler(ref ws_get_help_notesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_help_notesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_get_facility_typesCompletedEventHandler ws_get_facility_typesCompleted {
-            add { CombineHandler(ref br, value); }
-            remove { SubtractHandler(ref br, value); }
+            add { CombineHandler(ref ws_get_facility_typesCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_get_facility_typesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ws_chk_if_workflowCompletedEventHandler ws_chk_if_workflowCompleted {
-            add { CombineHandler(ref bs, value); }
-            remove { SubtractHandler(ref bs, value); }
+            add { CombineHandler(ref ws_chk_if_workflowCompletedHandler, value); }
+            remove { SubtractHandler(ref ws_chk_if_workflowCompletedHandler, value); }
         }
     }
 }

@@ -3,164 +3,164 @@ namespace SolvoDor.fenleno {
         
         /// <remarks/>
         public event ws_get_partial_facilityCompletedEventHandler ws_get_partial_facilityCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { ws_get_partial_facilityCompletedHandler += value; }
+            remove { ws_get_partial_facilityCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_set_initial_screenCompletedEventHandler ws_set_initial_screenCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { ws_set_initial_screenCompletedHandler += value; }
+            remove { ws_set_initial_screenCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_set_availabilityCompletedEventHandler ws_set_availabilityCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { ws_set_availabilityCompletedHandler += value; }
+            remove { ws_set_availabilityCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_set_default_centreCompletedEventHandler ws_set_default_centreCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { ws_set_default_centreCompletedHandler += value; }
+            remove { ws_set_default_centreCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_set_default_how_receivedCompletedEventHandler ws_set_default_how_receivedCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { ws_set_default_how_receivedCompletedHandler += value; }
+            remove { ws_set_default_how_receivedCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_set_default_filterCompletedEventHandler ws_set_default_filterCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { ws_set_default_filterCompletedHandler += value; }
+            remove { ws_set_default_filterCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_req_typesCompletedEventHandler ws_get_req_typesCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { ws_get_req_typesCompletedHandler += value; }
+            remove { ws_get_req_typesCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_window_typesCompletedEventHandler ws_get_window_typesCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { ws_get_window_typesCompletedHandler += value; }
+            remove { ws_get_window_typesCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_adhoc_officersCompletedEventHandler ws_get_adhoc_officersCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { ws_get_adhoc_officersCompletedHandler += value; }
+            remove { ws_get_adhoc_officersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_set_officer_statusCompletedEventHandler ws_set_officer_statusCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { ws_set_officer_statusCompletedHandler += value; }
+            remove { ws_set_officer_statusCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_quick_request_listCompletedEventHandler ws_get_quick_request_listCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { ws_get_quick_request_listCompletedHandler += value; }
+            remove { ws_get_quick_request_listCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_change_backgroundCompletedEventHandler ws_change_backgroundCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { ws_change_backgroundCompletedHandler += value; }
+            remove { ws_change_backgroundCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_intray_coloursCompletedEventHandler ws_get_intray_coloursCompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { ws_get_intray_coloursCompletedHandler += value; }
+            remove { ws_get_intray_coloursCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_officer_rolesCompletedEventHandler ws_get_officer_rolesCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { ws_get_officer_rolesCompletedHandler += value; }
+            remove { ws_get_officer_rolesCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_officer_optionsCompletedEventHandler ws_get_officer_optionsCompleted {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { ws_get_officer_optionsCompletedHandler += value; }
+            remove { ws_get_officer_optionsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_start_screensCompletedEventHandler ws_get_start_screensCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { ws_get_start_screensCompletedHandler += value; }
+            remove { ws_get_start_screensCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_update_officer_optionsCompletedEventHandler ws_update_officer_optionsCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { ws_update_officer_optionsCompletedHandler += value; }
+            remove { ws_update_officer_optionsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_facility_list_v5CompletedEventHandler ws_get_facility_list_v5Completed {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { ws_get_facility_list_v5CompletedHandler += value; }
+            remove { ws_get_facility_list_v5CompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_closure_codesCompletedEventHandler ws_get_closure_codesCompleted {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { ws_get_closure_codesCompletedHandler += value; }
+            remove { ws_get_closure_codesCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_provider_summaryCompletedEventHandler ws_get_provider_summaryCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { ws_get_provider_summaryCompletedHandler += value; }
+            remove { ws_get_provider_summaryCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_upd_help_notesCompletedEventHandler ws_upd_help_notesCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { ws_upd_help_notesCompletedHandler += value; }
+            remove { ws_upd_help_notesCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_screen_settingsCompletedEventHandler ws_get_screen_settingsCompleted {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { ws_get_screen_settingsCompletedHandler += value; }
+            remove { ws_get_screen_settingsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_set_screen_settingCompletedEventHandler ws_set_screen_settingCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { ws_set_screen_settingCompletedHandler += value; }
+            remove { ws_set_screen_settingCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ws_get_customer_notificationsCompletedEventHandler ws_get_customer_notificationsCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { ws_get_customer_notificationsCompletedHandler += value; }
+            remove { ws_get_customer_notificationsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_get_backend_linksCompletedEventHandler ws_get_backend_linksCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { ws_get_backend_linksCompletedHandler += value; }
+            remove { ws_get_backend_linksCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ws_build_backend_urlCompletedEventHandler ws_build_backend_urlCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { ws_build_backend_urlCompletedHandler += value; }
+            remove { ws_build_backend_urlCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ws_update_edms_loginCompletedEventHandler ws_update_edms_loginCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { ws_update_edms_loginCompletedHandler += value; }
+            remove { ws_update_edms_loginCompletedHandler -= value; }
         }
     }
 }

@@ -159,113 +159,113 @@ namespace SolvoDor.fenleno {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private ws_get_user_optionsCompletedEventHandler ar;
+        private ws_get_user_optionsCompletedEventHandler ws_get_user_optionsCompletedHandler;
         
-        private ws_get_service_typesCompletedEventHandler at;
+        private ws_get_service_typesCompletedEventHandler ws_get_service_typesCompletedHandler;
         
-        private ws_get_request_typesCompletedEventHandler au;
+        private ws_get_request_typesCompletedEventHandler ws_get_request_typesCompletedHandler;
         
-        private ws_get_function_typesCompletedEventHandler av;
+        private ws_get_function_typesCompletedEventHandler ws_get_function_typesCompletedHandler;
         
-        private ws_get_merit_iniCompletedEventHandler aw;
+        private ws_get_merit_iniCompletedEventHandler ws_get_merit_iniCompletedHandler;
         
-        private ws_get_action_completed_allCompletedEventHandler ax;
+        private ws_get_action_completed_allCompletedEventHandler ws_get_action_completed_allCompletedHandler;
         
-        private ws_get_action_completedCompletedEventHandler ay;
+        private ws_get_action_completedCompletedEventHandler ws_get_action_completedCompletedHandler;
         
-        private ws_get_action_requiredCompletedEventHandler az;
+        private ws_get_action_requiredCompletedEventHandler ws_get_action_requiredCompletedHandler;
         
-        private ws_get_action_required_allCompletedEventHandler ba;
+        private ws_get_action_required_allCompletedEventHandler ws_get_action_required_allCompletedHandler;
         
-        private ws_change_passwordCompletedEventHandler bb;
+        private ws_change_passwordCompletedEventHandler ws_change_passwordCompletedHandler;
         
-        private ws_get_versionCompletedEventHandler bc;
+        private ws_get_versionCompletedEventHandler ws_get_versionCompletedHandler;
         
-        private ws_set_versionCompletedEventHandler bd;
+        private ws_set_versionCompletedEventHandler ws_set_versionCompletedHandler;
         
-        private ws_get_specific_officerCompletedEventHandler be;
+        private ws_get_specific_officerCompletedEventHandler ws_get_specific_officerCompletedHandler;
         
-        private ws_chk_override_indCompletedEventHandler bf;
+        private ws_chk_override_indCompletedEventHandler ws_chk_override_indCompletedHandler;
         
-        private ws_get_facility_listCompletedEventHandler bg;
+        private ws_get_facility_listCompletedEventHandler ws_get_facility_listCompletedHandler;
         
-        private ws_get_keyword_listCompletedEventHandler bh;
+        private ws_get_keyword_listCompletedEventHandler ws_get_keyword_listCompletedHandler;
         
-        private ws_get_keyword_hitsCompletedEventHandler bi;
+        private ws_get_keyword_hitsCompletedEventHandler ws_get_keyword_hitsCompletedHandler;
         
-        private ws_get_role_securityCompletedEventHandler bj;
+        private ws_get_role_securityCompletedEventHandler ws_get_role_securityCompletedHandler;
         
-        private ws_get_wb_service_typesCompletedEventHandler bk;
+        private ws_get_wb_service_typesCompletedEventHandler ws_get_wb_service_typesCompletedHandler;
         
-        private ws_get_wb_request_typesCompletedEventHandler bl;
+        private ws_get_wb_request_typesCompletedEventHandler ws_get_wb_request_typesCompletedHandler;
         
-        private ws_get_wb_function_typesCompletedEventHandler bm;
+        private ws_get_wb_function_typesCompletedEventHandler ws_get_wb_function_typesCompletedHandler;
         
-        private ws_get_partial_streetCompletedEventHandler bn;
+        private ws_get_partial_streetCompletedEventHandler ws_get_partial_streetCompletedHandler;
         
-        private ws_get_partial_localityCompletedEventHandler bo;
+        private ws_get_partial_localityCompletedEventHandler ws_get_partial_localityCompletedHandler;
         
-        private ws_get_partial_street_typeCompletedEventHandler bp;
+        private ws_get_partial_street_typeCompletedEventHandler ws_get_partial_street_typeCompletedHandler;
         
-        private ws_get_help_notesCompletedEventHandler bq;
+        private ws_get_help_notesCompletedEventHandler ws_get_help_notesCompletedHandler;
         
-        private ws_get_facility_typesCompletedEventHandler br;
+        private ws_get_facility_typesCompletedEventHandler ws_get_facility_typesCompletedHandler;
         
-        private ws_chk_if_workflowCompletedEventHandler bs;
+        private ws_chk_if_workflowCompletedEventHandler ws_chk_if_workflowCompletedHandler;
         
-        private ws_get_partial_facilityCompletedEventHandler bt;
+        private ws_get_partial_facilityCompletedEventHandler ws_get_partial_facilityCompletedHandler;
         
-        private ws_set_initial_screenCompletedEventHandler bu;
+        private ws_set_initial_screenCompletedEventHandler ws_set_initial_screenCompletedHandler;
         
-        private ws_set_availabilityCompletedEventHandler bv;
+        private ws_set_availabilityCompletedEventHandler ws_set_availabilityCompletedHandler;
         
-        private ws_set_default_centreCompletedEventHandler bw;
+        private ws_set_default_centreCompletedEventHandler ws_set_default_centreCompletedHandler;
         
-        private ws_set_default_how_receivedCompletedEventHandler bx;
+        private ws_set_default_how_receivedCompletedEventHandler ws_set_default_how_receivedCompletedHandler;
         
-        private ws_set_default_filterCompletedEventHandler bz;
+        private ws_set_default_filterCompletedEventHandler ws_set_default_filterCompletedHandler;
         
-        private ws_get_req_typesCompletedEventHandler ca;
+        private ws_get_req_typesCompletedEventHandler ws_get_req_typesCompletedHandler;
         
-        private ws_get_window_typesCompletedEventHandler cb;
+        private ws_get_window_typesCompletedEventHandler ws_get_window_typesCompletedHandler;
         
-        private ws_get_adhoc_officersCompletedEventHandler cc;
+        private ws_get_adhoc_officersCompletedEventHandler ws_get_adhoc_officersCompletedHandler;
         
-        private ws_set_officer_statusCompletedEventHandler cd;
+        private ws_set_officer_statusCompletedEventHandler ws_set_officer_statusCompletedHandler;
         
-        private ws_get_quick_request_listCompletedEventHandler ce;
+        private ws_get_quick_request_listCompletedEventHandler ws_get_quick_request_listCompletedHandler;
         
-        private ws_change_backgroundCompletedEventHandler cf;
+        private ws_change_backgroundCompletedEventHandler ws_change_backgroundCompletedHandler;
         
-        private ws_get_intray_coloursCompletedEventHandler cg;
+        private ws_get_intray_coloursCompletedEventHandler ws_get_intray_coloursCompletedHandler;
         
-        private ws_get_officer_rolesCompletedEventHandler ch;
+        private ws_get_officer_rolesCompletedEventHandler ws_get_officer_rolesCompletedHandler;
         
-        private ws_get_officer_optionsCompletedEventHandler ci;
+        private ws_get_officer_optionsCompletedEventHandler ws_get_officer_optionsCompletedHandler;
         
-        private ws_get_start_screensCompletedEventHandler cj;
+        private ws_get_start_screensCompletedEventHandler ws_get_start_screensCompletedHandler;
         
-        private ws_update_officer_optionsCompletedEventHandler ck;
+        private ws_update_officer_optionsCompletedEventHandler ws_update_officer_optionsCompletedHandler;
         
-        private ws_get_facility_list_v5CompletedEventHandler cl;
+        private ws_get_facility_list_v5CompletedEventHandler ws_get_facility_list_v5CompletedHandler;
         
-        private ws_get_closure_codesCompletedEventHandler cm;
+        private ws_get_closure_codesCompletedEventHandler ws_get_closure_codesCompletedHandler;
         
-        private ws_get_provider_summaryCompletedEventHandler cn;
+        private ws_get_provider_summaryCompletedEventHandler ws_get_provider_summaryCompletedHandler;
         
-        private ws_upd_help_notesCompletedEventHandler co;
+        private ws_upd_help_notesCompletedEventHandler ws_upd_help_notesCompletedHandler;
         
-        private ws_get_screen_settingsCompletedEventHandler cp;
+        private ws_get_screen_settingsCompletedEventHandler ws_get_screen_settingsCompletedHandler;
         
-        private ws_set_screen_settingCompletedEventHandler cq;
+        private ws_set_screen_settingCompletedEventHandler ws_set_screen_settingCompletedHandler;
         
-        private ws_get_customer_notificationsCompletedEventHandler cr;
+        private ws_get_customer_notificationsCompletedEventHandler ws_get_customer_notificationsCompletedHandler;
         
-        private ws_get_backend_linksCompletedEventHandler cs;
+        private ws_get_backend_linksCompletedEventHandler ws_get_backend_linksCompletedHandler;
         
-        private ws_build_backend_urlCompletedEventHandler ct;
+        private ws_build_backend_urlCompletedEventHandler ws_build_backend_urlCompletedHandler;
         
-        private ws_update_edms_loginCompletedEventHandler cu;
+        private ws_update_edms_loginCompletedEventHandler ws_update_edms_loginCompletedHandler;
         
         /// <remarks/>
         public ws_merit_admin() {
