@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using AddinExpress.OL;
-using System.Security.Cryptography;
 
 namespace SolvoDor
 {
@@ -161,9 +160,9 @@ private class WebViewHandlers
 
 private void MeritBrowser_ADXEnter(object sender, ADXEnterEventArgs e)
 {
-    AddinModule CurCal = null;
-    CurCal = this.AddinModule as AddinModule;
-    CurCal.myRibbon.ActivateTab(CurCal.ribbontabID);
+    AddinModule theAddin = null;
+    theAddin = this.AddinModule as AddinModule;
+    theAddin.myRibbon.ActivateTab(theAddin.ribbontabID);
 }
 
 private void webView1_LoadCompleted(object sender, EO.WebBrowser.LoadCompletedEventArgs e)
