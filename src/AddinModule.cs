@@ -437,8 +437,7 @@ namespace SolvoDor
     private void GetMeritHomeScrnData()
     {
       SolvoDor.seltatec.ws_traveller oWS = new SolvoDor.seltatec.ws_traveller();
-      SolvoDor.seltatec.homescrn_totals oHomeScrnTotals = new SolvoDor.seltatec.homescrn_totals();
-      oHomeScrnTotals = oWS.ws_get_homescrn_totals(userid, hash);
+      SolvoDor.seltatec.homescrn_totals oHomeScrnTotals = oWS.ws_get_homescrn_totals(userid, hash);
       adxRibbonButton11.Caption = "Unfinished: " + oHomeScrnTotals.unfin_act_tot.ToString();
       adxRibbonButton12.Caption = "OverDue: " + oHomeScrnTotals.overdue_act_tot.ToString();
       adxRibbonButton13.Caption = "Escalated: " + oHomeScrnTotals.esc_act_tot.ToString();
@@ -460,8 +459,7 @@ namespace SolvoDor
     private void GetMeritMessages()
     {
       SolvoDor.seltatec.ws_traveller oWS = new SolvoDor.seltatec.ws_traveller();
-      SolvoDor.seltatec.ws_result oMessages = new SolvoDor.seltatec.ws_result();
-      oMessages = oWS.ws_message_unread_count(userid, hash);
+      SolvoDor.seltatec.ws_result oMessages = oWS.ws_message_unread_count(userid, hash);
       if (oMessages.ws_status == 0)
       {
         adxRibbonButton35.Caption = "Messages";
@@ -876,8 +874,7 @@ namespace SolvoDor
         DateTime tday = System.DateTime.Today;
 
         callalia.ws_merit_action oWS = new callalia.ws_merit_action();
-        callalia.action_intray_list alist = new callalia.action_intray_list();
-        alist = oWS.ws_get_action_intray_v5(userid, hash, "440435", 0, tday, tday, "MY UNFINISHED");
+        callalia.action_intray_list alist = oWS.ws_get_action_intray_v5(userid, hash, "440435", 0, tday, tday, "MY UNFINISHED");
         foreach (callalia.action_intray_details action in alist.action_intray_det)
         {
           string request_type = action.service_name + "-" + action.request_name;
@@ -1116,8 +1113,7 @@ namespace SolvoDor
       case ("Rates&Property"):
         {
           fenleno.ws_merit_admin oWS = new fenleno.ws_merit_admin();
-          fenleno.link_url oUrl = new fenleno.link_url();
-          oUrl = oWS.ws_build_backend_url(userid, hash, RP_For.Text, search);
+          fenleno.link_url oUrl = oWS.ws_build_backend_url(userid, hash, RP_For.Text, search);
           if (oUrl.ws_status == 0 && search != "")
           {
             try
@@ -1129,9 +1125,8 @@ namespace SolvoDor
               start.FileName = target_url;
               Process.Start(start);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-              string s = ex.Message.ToString();
               MessageBox.Show("Error attempting to link to CI - ensure CI is installed.", "SolvoDor");
             }
           }
@@ -1335,9 +1330,8 @@ namespace SolvoDor
         System.Windows.Forms.MessageBox.Show("Nothing Selected! Make sure an email is selected & try again.", "SolvoDor");
       }
     }
-    catch (System.Exception ex)
+    catch (System.Exception)
     {
-      string s = ex.Message.ToString();
       MessageBox.Show("Error attempting to send email to CRM Traveller, make sure you have a email selected in Outlook Explorer & try again.", "SolvoDor");
     }
     finally
@@ -1360,9 +1354,7 @@ namespace SolvoDor
   private void SetToolbarSecurity()
   {
     fenleno.ws_merit_admin oWS = new fenleno.ws_merit_admin();
-    fenleno.traveller_security response = new fenleno.traveller_security();
-    fenleno.link_list response_link_list = new fenleno.link_list();
-    response = oWS.ws_get_role_security(userid, hash);
+    fenleno.traveller_security response = oWS.ws_get_role_security(userid, hash);
     if (response != null)
     {
       if (response.ws_status == 0)
@@ -1506,7 +1498,7 @@ namespace SolvoDor
 
     }
 
-    response_link_list = oWS.ws_get_backend_links(userid, hash);
+    fenleno.link_list response_link_list = oWS.ws_get_backend_links(userid, hash);
     foreach (fenleno.link_details link in response_link_list.link_det)
     {
 
